@@ -36,8 +36,7 @@ public class CanvasFollowDevice : MonoBehaviour
     private void FixCamSizeFollowScreen()
     {
         float aspect = (float) Screen.height / Screen.width;
-        // Above 0.74 uses IpadCamSize and above 0.55 uses IphoneCamSize. At or below 0.55 the
-        // camera size is left unchanged.
+        // Above 0.74 uses IpadCamSize, above 0.55 IphoneCamSize, else IphoneXCamSize.
         if (aspect > 0.74f)
         {
             Camera.main.orthographicSize = IpadCamSize;
@@ -45,6 +44,10 @@ public class CanvasFollowDevice : MonoBehaviour
         else if (aspect > 0.55f)
         {
             Camera.main.orthographicSize = IphoneCamSize;
+        }
+        else
+        {
+            Camera.main.orthographicSize = IphoneXCamSize;
         }
     }
 }
